@@ -1,0 +1,14 @@
+namespace Zensaro.WorkflowFramework
+{
+  public class InputFileInfomation
+  {
+    /// <summary>
+    /// Plain data holder; nothing in this type checks or fills its values.
+    /// </summary>
+    public string CelFileName { get; set; }
+    public string ArrFileName { get; set; }
+    public string ResultsFileName { get; set; }
+    public bool Initialize { get; set; }
+    public bool IsFirst { get; set; }
+  }
+}

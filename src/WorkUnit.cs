@@ -1,0 +1,21 @@
+namespace Zensaro.WorkflowFramework
+{
+  //This should be the base class for job, step and workflow
+  public class WorkUnit
+  {
+    /// <summary>
+    /// Shared by Job and Workflow. Status starts out null.
+    /// </summary>
+    public string ID;
+    public Status Status;
+  }
+
+  public class Job : WorkUnit
+  {
+    public string WorkflowID;
+    public string AppID;
+    public string JobParams;
+    public string ExecutableName;
+    public string Description;
+  }
+}
