@@ -19,13 +19,6 @@ namespace Zensaro.WorkflowFramework
     WindowsTempPath = 2
   }
 
-  public enum PathOption
-  {
-    None = 0,
-    FullFilePath = 1,
-    FileNameOnly = 2
-  }
-
   public enum WFStepType
   {
     None = 0,
