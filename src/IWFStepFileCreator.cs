@@ -1,5 +1,3 @@
-using Zensaro.WorkflowFramework;
-
 namespace Zensaro.WorkflowFramework
 {
   public interface IWFStepFileCreator

@@ -62,7 +62,7 @@ namespace Zensaro.WorkflowFramework
     public InputTable Clone()
     {
       // The column objects are shared with the clone; only the rows are copied.
-      InputTable clone = new InputTable(_columns.ToArray());
+      InputTable clone = new InputTable(_columns);
 
       InputRow[] rowsClone = new InputRow[Rows.Length];
       // Each row gets its own value dictionary, so edits to the clone's rows leave this table's
