@@ -1,10 +1,10 @@
 namespace Zensaro.WorkflowFramework
 {
+  /// <summary>
+  /// Only an ID is carried here.
+  /// </summary>
   public class DalrizoApplication
   {
-    /// <summary>
-    /// Only an ID is carried here.
-    /// </summary>
     public string ID;
   }
 }

@@ -4,6 +4,9 @@ namespace Zensaro.WorkflowFramework
   //Client calls this interface. Waits for progress messages or status updation.
   //This is the server interface that any client needs to implement to
   //Hook the events from the server
+  /// <summary>
+  /// Every status here travels as a string, not as an enum.
+  /// </summary>
   [ServiceContract]
   public interface IWorkflowServiceEvents
   {
@@ -19,9 +22,6 @@ namespace Zensaro.WorkflowFramework
     [OperationContract(IsOneWay = true)]
     void StatusProgressMessage(string appID, string workflowID, string jobID, string jobStatus, string message);
 
-    /// <summary>
-    /// Every status here travels as a string, not as an enum.
-    /// </summary>
     [OperationContract(IsOneWay = true)]
     void JobNeedsResources(string appID, string workflowID, string jobID, string jobStatus);
   }

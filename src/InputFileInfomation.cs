@@ -1,10 +1,10 @@
 namespace Zensaro.WorkflowFramework
 {
+  /// <summary>
+  /// Plain data holder; nothing in this type checks or fills its values.
+  /// </summary>
   public class InputFileInfomation
   {
-    /// <summary>
-    /// Plain data holder; nothing in this type checks or fills its values.
-    /// </summary>
     public string CelFileName { get; set; }
     public string ArrFileName { get; set; }
     public string ResultsFileName { get; set; }

@@ -2,14 +2,14 @@ namespace Zensaro.WorkflowFramework
 {
   public class JobItem
   {
-    /// <summary>
-    /// IsDeleteWorkflowJob marks a job that belongs to workflow deletion.
-    /// </summary>
     public string JobID;
     public string JobType;
     public string JobParams;
     public string ExecutableName;
     public string JobName;
+    /// <summary>
+    /// IsDeleteWorkflowJob marks a job that belongs to workflow deletion.
+    /// </summary>
     public bool IsDeleteWorkflowJob;
   }
 }

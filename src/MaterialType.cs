@@ -1,11 +1,11 @@
 namespace Zensaro.WorkflowFramework
 {
+  /// <summary>
+  /// Array and Mix add nothing beyond this base type.
+  /// </summary>
   public class MaterialType
   {
     public string TypeName;
-    /// <summary>
-    /// Array and Mix add nothing beyond this base type.
-    /// </summary>
     public Library Library;
   }
 

@@ -1,11 +1,11 @@
 namespace Zensaro.WorkflowFramework
 {
   //This should be the base class for job, step and workflow
+  /// <summary>
+  /// Shared by Job and Workflow. Status starts out null.
+  /// </summary>
   public class WorkUnit
   {
-    /// <summary>
-    /// Shared by Job and Workflow. Status starts out null.
-    /// </summary>
     public string ID;
     public Status Status;
   }

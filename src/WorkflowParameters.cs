@@ -6,13 +6,11 @@ namespace Zensaro.WorkflowFramework
 {
   /// <summary>
   /// Used in workflow scripts. Use AnalysisConfigurationFile in workflow step param files.
+  /// All string fields start empty and all collections start empty, so nothing here is null by
+  /// default.
   /// </summary>
   public class WorkflowParameters
   {
-    /// <summary>
-    /// All string fields start empty and all collections start empty, so nothing here is null by
-    /// default.
-    /// </summary>
     public bool CreateTempFolderFromOutput;
     public bool AddResultsFileParams;
     public bool CreateOutputFolder;
